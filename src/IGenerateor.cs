@@ -1,0 +1,13 @@
+namespace Valvilio.ImageConverter
+{
+    /// <summary>
+    /// Each call yields the next value in turn, and the interface defines no way to reset it.
+    /// </summary>
+    public interface IGenerateor
+    {
+        /// <summary>
+        /// Gets the next value.
+        /// </summary>
+        string GetNext();
+    }
+}

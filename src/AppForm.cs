@@ -264,7 +264,7 @@ namespace Valvilio.ImageConverter
             }
             else
             {
-                Settings.Default.ConvertType = (int)ConvertType.JPG;
+                Settings.Default.ConvertType = (int)ConvertType.JPEG;
             }
         }
 

@@ -77,9 +77,9 @@ namespace Valvilio.ImageConverter
         }
     }
 
-    public class PNGConverter : ImageConverter
+    public class PNGConvert : BaseConvert, IConvert
     {
-        public PNGConverter()
+        public PNGConvert()
         {
             CodeInfo = GetImageCodeInfo("image/png");
             Parameters = new EncoderParameters();

@@ -8,6 +8,7 @@ namespace Valvilio.ImageConverter
     /// </summary>
     public class ImageResizer : IResize
     {
+        public ResampleOption ResampleMode { get; set; }
         public virtual Bitmap Resize(Bitmap image)
         {
             return new Bitmap(image);
@@ -20,6 +21,7 @@ namespace Valvilio.ImageConverter
     /// </summary>
     public class WiseImageResizer : IResize
     {
+        public ResampleOption ResampleMode { get; set; }
         public int LongSideLength { get; private set; }
         public WiseImageResizer(int longSideLen)
         {
@@ -45,6 +47,7 @@ namespace Valvilio.ImageConverter
 
     public class WidthImageResizer : IResize
     {
+        public ResampleOption ResampleMode { get; set; }
         public int NewWidth { get; private set; }
         
         public WidthImageResizer(int width)
@@ -68,6 +71,7 @@ namespace Valvilio.ImageConverter
 
     public class HeightImageResizer : IResize
     {
+        public ResampleOption ResampleMode { get; set; }
         public int NewHeight { get; private set; }
         
         public HeightImageResizer(int height)
@@ -94,6 +98,7 @@ namespace Valvilio.ImageConverter
     /// </summary>
     public class CustomizedResizer : IResize
     {
+        public ResampleOption ResampleMode { get; set; }
         public int NewWidth { get; private set; }
         
         public int NewHeight { get; private set; }
@@ -112,6 +117,7 @@ namespace Valvilio.ImageConverter
 
     public class PercentageResizer : IResize
     {
+        public ResampleOption ResampleMode { get; set; }
         public double Percentage
         {
             get;

@@ -71,6 +71,12 @@ namespace Valvilio.ImageConverter
             LStatus.Text = string.Format("Converting {0} of {1}: {2}", e.ProgressPercentage + 1, files.Length, e.UserState);
         }
 
+        void OnFormClosing(object sender, FormClosingEventArgs e)
+        {
+            // The dialog stays open until the last file is done.
+            e.Cancel = ConvertWorker.IsBusy;
+        }
+
         void OnConvertCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             ConvertProgress.Value = ConvertProgress.Maximum;
@@ -163,7 +169,6 @@ namespace Valvilio.ImageConverter
             this.AcceptButton = this.buttonClose;
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(400, 119);
-            this.ControlBox = false;
             this.Controls.Add(this.buttonClose);
             this.Controls.Add(this.LStatus);
             this.Controls.Add(this.ConvertProgress);
@@ -175,6 +180,7 @@ namespace Valvilio.ImageConverter
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Converting";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.OnFormClosing);
             this.Shown += new System.EventHandler(this.FormShown);
             this.ResumeLayout(false);
         }

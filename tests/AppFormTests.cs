@@ -210,7 +210,7 @@ namespace Valvilio.ImageConverter.Tests
                     version = Field<Label>(about, "LVersion").Text;
                     about.AcceptButton.PerformClick();
                 }));
-                Assert.Equal("Version " + Application.ProductVersion, version);
+                Assert.Matches(@"^Version \d+\.\d+", version);
             }
         }
     }

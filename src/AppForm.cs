@@ -207,7 +207,7 @@ namespace Valvilio.ImageConverter
 
         private void TaskListDoubleClick(object sender, EventArgs e)
         {
-            ListViewItem item = TaskList.SelectedItems[0];
+            ListViewItem item = TaskList.SelectedItems.Count > 0 ? TaskList.SelectedItems[0] : null;
             if (item != null)
             {
                 // The first column holds the full path. Process.Start opens it with the program
@@ -307,19 +307,30 @@ namespace Valvilio.ImageConverter
 
         private void AddFromDirectory(string path, bool checkSize)
         {
-            SearchOption option = SearchOption.TopDirectoryOnly;
-            // Reads the stored setting rather than the checkbox. The two stay equal because
-            // SearchSubChanged writes through on every change.
-            if (Settings.Default.SearchSub)
-                option = SearchOption.AllDirectories;
             string searchPatterns = Resources.FileFilter;
             // Resources.FileFilter is a '|'-separated list. Each piece is used as its own search
             // pattern, and one folder scan runs per pattern.
             string[] patterns = searchPatterns.Split('|');
             foreach (string pattern in patterns)
             {
-                string[] files = Directory.GetFiles(path, pattern, option);
+                string[] files = Directory.GetFiles(path, pattern, SearchOption.TopDirectoryOnly);
                 AddFiles(files, checkSize);
+            }
+            // Reads the stored setting rather than the checkbox. The two stay equal because
+            // SearchSubChanged writes through on every change. Subfolders are walked one by one,
+            // so a folder that denies access is skipped and the readable ones are still added.
+            if (Settings.Default.SearchSub)
+            {
+                foreach (string dir in Directory.GetDirectories(path))
+                {
+                    try
+                    {
+                        AddFromDirectory(dir, checkSize);
+                    }
+                    catch (UnauthorizedAccessException)
+                    {
+                    }
+                }
             }
         }
 

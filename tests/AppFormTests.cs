@@ -1,6 +1,7 @@
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Valvilio.ImageConverter.Properties;
 using Xunit;
@@ -102,8 +103,31 @@ namespace Valvilio.ImageConverter.Tests
                 form.CheckSearchSub.Checked = true;
                 Call(form, "AddFromDirectory", Dir, false);
                 Assert.Equal(new[] { jpg, png, bmp }, Rows(form).OrderBy(r => Path.GetFileName(r)));
+
+                // A subfolder that denies access is passed over; root reads it only as another user.
+                string locked = Path.GetDirectoryName(Picture(Path.Combine("locked", "d.jpg"), 10, 10, ImageFormat.Jpeg));
+                chmod(locked, 0);
+                bool asNobody = seteuid(65534) == 0;
+                try
+                {
+                    Click(form, "ButtonClearAllClick");
+                    Call(form, "AddFromDirectory", Dir, false);
+                }
+                finally
+                {
+                    if (asNobody)
+                        seteuid(0);
+                    chmod(locked, 0x1ED);
+                }
+                Assert.Equal(new[] { jpg, png, bmp }, Rows(form).OrderBy(r => Path.GetFileName(r)));
             }
         }
+
+        [DllImport("libc")]
+        private static extern int chmod(string path, int mode);
+
+        [DllImport("libc")]
+        private static extern int seteuid(int uid);
 
         [Fact]
         public void DeleteSelectedAndClearAllEmptyTheListAndCountTheRows()

@@ -15,11 +15,11 @@ namespace Valvilio.ImageConverter
             set { _resampleMode = value; }
         }
 
-        private RotationAngle _rotationAngel;
+        private RotationAngle _rotationAngle;
 
-        public RotationAngle RotationAngle { get { return _rotationAngel; } set { _rotationAngel = value; } }
+        public RotationAngle RotationAngle { get { return _rotationAngle; } set { _rotationAngle = value; } }
 
-        public int Angel
+        public int Angle
         {
             get { return (int)this.RotationAngle; }
         }

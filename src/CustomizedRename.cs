@@ -2,8 +2,8 @@ namespace Valvilio.ImageConverter
 {
     public class CustomizedRename : BaseRename, IRename
     {
-        public IGenerateor Generator { get; private set; }
-        public CustomizedRename(IGenerateor generator)
+        public IGenerator Generator { get; private set; }
+        public CustomizedRename(IGenerator generator)
         {
             Generator = generator;
         }

@@ -16,7 +16,7 @@ namespace Valvilio.ImageConverter
         /// <summary>Gets or sets rotation angle.</summary>
         RotationAngle RotationAngle { get; set; }
 
-        /// <summary>Gets rotation angel, which is an int value of rotation angle.</summary>
-        int Angel { get; }
+        /// <summary>Gets rotation angle, which is an int value of rotation angle.</summary>
+        int Angle { get; }
     }
 }

@@ -4,7 +4,7 @@ namespace Valvilio.ImageConverter
     /// Gives prefix + number + suffix, the number zero-padded to digit places and counting up by
     /// one on each call, in the format AdvanceForm.GetPreviewName shows.
     /// </summary>
-    public class SerialGenerator : IGenerateor
+    public class SerialGenerator : IGenerator
     {
         private readonly string _prefix;
         private readonly string _suffix;

@@ -3,7 +3,7 @@ namespace Valvilio.ImageConverter
     /// <summary>
     /// Each call yields the next value in turn, and the interface defines no way to reset it.
     /// </summary>
-    public interface IGenerateor
+    public interface IGenerator
     {
         /// <summary>
         /// Gets the next value.

@@ -32,7 +32,7 @@ namespace Valvilio.ImageConverter
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.TabPage PageOutput;
         private System.Windows.Forms.Button buttonView;
-        private System.Windows.Forms.TabPage PageReize;
+        private System.Windows.Forms.TabPage PageResize;
         private System.Windows.Forms.Label LPercentage;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label1;
@@ -57,7 +57,7 @@ namespace Valvilio.ImageConverter
         internal System.Windows.Forms.NumericUpDown NWiseAdjust;
         internal System.Windows.Forms.RadioButton RBWiseAdjust;
         internal System.Windows.Forms.RadioButton RBOriginalSize;
-        internal System.Windows.Forms.RadioButton RBCustomizeNmae;
+        internal System.Windows.Forms.RadioButton RBCustomizeName;
         internal System.Windows.Forms.RadioButton RBOriginalName;
         internal System.Windows.Forms.TextBox TxSuffix;
         internal System.Windows.Forms.TextBox TxPrefix;
@@ -78,7 +78,7 @@ namespace Valvilio.ImageConverter
         internal System.Windows.Forms.RadioButton RSBilinear;
         internal System.Windows.Forms.RadioButton RSBicubic;
         internal System.Windows.Forms.RadioButton RSNearestNeighbor;
-        internal System.Windows.Forms.TrackBar TBCompressPencentage;
+        internal System.Windows.Forms.TrackBar TBCompressPercentage;
         internal System.Windows.Forms.RadioButton RBCompressQ;
         internal System.Windows.Forms.RadioButton RBDefaultQ;
         private System.Windows.Forms.Label label8;
@@ -149,7 +149,7 @@ namespace Valvilio.ImageConverter
         {
             // The same applies here: the designer text "0%" matches the trackbar's default value
             // of 0.
-            LCompressPerc.Text = TBCompressPencentage.Value.ToString() + "%";
+            LCompressPerc.Text = TBCompressPercentage.Value.ToString() + "%";
         }
         #endregion
 
@@ -188,7 +188,7 @@ namespace Valvilio.ImageConverter
             this.LCompressPerc = new System.Windows.Forms.Label();
             this.label12 = new System.Windows.Forms.Label();
             this.label11 = new System.Windows.Forms.Label();
-            this.TBCompressPencentage = new System.Windows.Forms.TrackBar();
+            this.TBCompressPercentage = new System.Windows.Forms.TrackBar();
             this.RBCompressQ = new System.Windows.Forms.RadioButton();
             this.RBDefaultQ = new System.Windows.Forms.RadioButton();
             this.PageResample = new System.Windows.Forms.TabPage();
@@ -222,7 +222,7 @@ namespace Valvilio.ImageConverter
             this.label4 = new System.Windows.Forms.Label();
             this.label6 = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
-            this.RBCustomizeNmae = new System.Windows.Forms.RadioButton();
+            this.RBCustomizeName = new System.Windows.Forms.RadioButton();
             this.RBOriginalName = new System.Windows.Forms.RadioButton();
             this.PageOutput = new System.Windows.Forms.TabPage();
             this.CBDeleteSource = new System.Windows.Forms.CheckBox();
@@ -230,7 +230,7 @@ namespace Valvilio.ImageConverter
             this.TBDirectory = new System.Windows.Forms.TextBox();
             this.RBOutputInDirectory = new System.Windows.Forms.RadioButton();
             this.RBOutputInOriginal = new System.Windows.Forms.RadioButton();
-            this.PageReize = new System.Windows.Forms.TabPage();
+            this.PageResize = new System.Windows.Forms.TabPage();
             this.LPercentage = new System.Windows.Forms.Label();
             this.TBPercentageAdjust = new System.Windows.Forms.TrackBar();
             this.RBPercentageAdjust = new System.Windows.Forms.RadioButton();
@@ -248,7 +248,7 @@ namespace Valvilio.ImageConverter
             this.RBOriginalSize = new System.Windows.Forms.RadioButton();
             this.AdvanceControl = new System.Windows.Forms.TabControl();
             this.PageCompress.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.TBCompressPencentage)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TBCompressPercentage)).BeginInit();
             this.PageResample.SuspendLayout();
             this.PageRotation.SuspendLayout();
             this.groupBox2.SuspendLayout();
@@ -257,7 +257,7 @@ namespace Valvilio.ImageConverter
             ((System.ComponentModel.ISupportInitialize)(this.SpinDigit)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.SpinSeed)).BeginInit();
             this.PageOutput.SuspendLayout();
-            this.PageReize.SuspendLayout();
+            this.PageResize.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.TBPercentageAdjust)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.NCustomizeHeight)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.NCustomizeWidth)).BeginInit();
@@ -292,7 +292,7 @@ namespace Valvilio.ImageConverter
             this.PageCompress.Controls.Add(this.LCompressPerc);
             this.PageCompress.Controls.Add(this.label12);
             this.PageCompress.Controls.Add(this.label11);
-            this.PageCompress.Controls.Add(this.TBCompressPencentage);
+            this.PageCompress.Controls.Add(this.TBCompressPercentage);
             this.PageCompress.Controls.Add(this.RBCompressQ);
             this.PageCompress.Controls.Add(this.RBDefaultQ);
             this.PageCompress.Location = new System.Drawing.Point(4, 24);
@@ -330,17 +330,17 @@ namespace Valvilio.ImageConverter
             this.label11.TabIndex = 6;
             this.label11.Text = "Maximun compress";
             // 
-            // TBCompressPencentage
+            // TBCompressPercentage
             // 
-            this.TBCompressPencentage.BackColor = System.Drawing.Color.White;
-            this.TBCompressPencentage.Location = new System.Drawing.Point(38, 90);
-            this.TBCompressPencentage.Maximum = 100;
-            this.TBCompressPencentage.Name = "TBCompressPencentage";
-            this.TBCompressPencentage.Size = new System.Drawing.Size(335, 45);
-            this.TBCompressPencentage.TabIndex = 5;
-            this.TBCompressPencentage.TickFrequency = 10;
-            this.TBCompressPencentage.TickStyle = System.Windows.Forms.TickStyle.Both;
-            this.TBCompressPencentage.ValueChanged += new System.EventHandler(this.OnCompressPercChanged);
+            this.TBCompressPercentage.BackColor = System.Drawing.Color.White;
+            this.TBCompressPercentage.Location = new System.Drawing.Point(38, 90);
+            this.TBCompressPercentage.Maximum = 100;
+            this.TBCompressPercentage.Name = "TBCompressPercentage";
+            this.TBCompressPercentage.Size = new System.Drawing.Size(335, 45);
+            this.TBCompressPercentage.TabIndex = 5;
+            this.TBCompressPercentage.TickFrequency = 10;
+            this.TBCompressPercentage.TickStyle = System.Windows.Forms.TickStyle.Both;
+            this.TBCompressPercentage.ValueChanged += new System.EventHandler(this.OnCompressPercChanged);
             // 
             // RBCompressQ
             // 
@@ -601,7 +601,7 @@ namespace Valvilio.ImageConverter
             this.PageRename.Controls.Add(this.label4);
             this.PageRename.Controls.Add(this.label6);
             this.PageRename.Controls.Add(this.label5);
-            this.PageRename.Controls.Add(this.RBCustomizeNmae);
+            this.PageRename.Controls.Add(this.RBCustomizeName);
             this.PageRename.Controls.Add(this.RBOriginalName);
             this.PageRename.Location = new System.Drawing.Point(4, 24);
             this.PageRename.Name = "PageRename";
@@ -704,15 +704,15 @@ namespace Valvilio.ImageConverter
             this.label5.TabIndex = 2;
             this.label5.Text = "Prefix";
             // 
-            // RBCustomizeNmae
+            // RBCustomizeName
             // 
-            this.RBCustomizeNmae.AutoSize = true;
-            this.RBCustomizeNmae.Location = new System.Drawing.Point(20, 54);
-            this.RBCustomizeNmae.Name = "RBCustomizeNmae";
-            this.RBCustomizeNmae.Size = new System.Drawing.Size(206, 19);
-            this.RBCustomizeNmae.TabIndex = 1;
-            this.RBCustomizeNmae.Text = "Use customized name in format";
-            this.RBCustomizeNmae.UseVisualStyleBackColor = true;
+            this.RBCustomizeName.AutoSize = true;
+            this.RBCustomizeName.Location = new System.Drawing.Point(20, 54);
+            this.RBCustomizeName.Name = "RBCustomizeName";
+            this.RBCustomizeName.Size = new System.Drawing.Size(206, 19);
+            this.RBCustomizeName.TabIndex = 1;
+            this.RBCustomizeName.Text = "Use customized name in format";
+            this.RBCustomizeName.UseVisualStyleBackColor = true;
             // 
             // RBOriginalName
             // 
@@ -789,30 +789,30 @@ namespace Valvilio.ImageConverter
             this.RBOutputInOriginal.Text = "Output in original directory";
             this.RBOutputInOriginal.UseVisualStyleBackColor = true;
             // 
-            // PageReize
+            // PageResize
             // 
-            this.PageReize.Controls.Add(this.LPercentage);
-            this.PageReize.Controls.Add(this.TBPercentageAdjust);
-            this.PageReize.Controls.Add(this.RBPercentageAdjust);
-            this.PageReize.Controls.Add(this.NCustomizeHeight);
-            this.PageReize.Controls.Add(this.label3);
-            this.PageReize.Controls.Add(this.NCustomizeWidth);
-            this.PageReize.Controls.Add(this.label1);
-            this.PageReize.Controls.Add(this.RBCustomizedAdjust);
-            this.PageReize.Controls.Add(this.label2);
-            this.PageReize.Controls.Add(this.NSideAdjust);
-            this.PageReize.Controls.Add(this.RBSideAdjust);
-            this.PageReize.Controls.Add(this.CBSideAdjust);
-            this.PageReize.Controls.Add(this.NWiseAdjust);
-            this.PageReize.Controls.Add(this.RBWiseAdjust);
-            this.PageReize.Controls.Add(this.RBOriginalSize);
-            this.PageReize.Location = new System.Drawing.Point(4, 24);
-            this.PageReize.Name = "PageReize";
-            this.PageReize.Padding = new System.Windows.Forms.Padding(3);
-            this.PageReize.Size = new System.Drawing.Size(418, 272);
-            this.PageReize.TabIndex = 0;
-            this.PageReize.Text = "Resize";
-            this.PageReize.UseVisualStyleBackColor = true;
+            this.PageResize.Controls.Add(this.LPercentage);
+            this.PageResize.Controls.Add(this.TBPercentageAdjust);
+            this.PageResize.Controls.Add(this.RBPercentageAdjust);
+            this.PageResize.Controls.Add(this.NCustomizeHeight);
+            this.PageResize.Controls.Add(this.label3);
+            this.PageResize.Controls.Add(this.NCustomizeWidth);
+            this.PageResize.Controls.Add(this.label1);
+            this.PageResize.Controls.Add(this.RBCustomizedAdjust);
+            this.PageResize.Controls.Add(this.label2);
+            this.PageResize.Controls.Add(this.NSideAdjust);
+            this.PageResize.Controls.Add(this.RBSideAdjust);
+            this.PageResize.Controls.Add(this.CBSideAdjust);
+            this.PageResize.Controls.Add(this.NWiseAdjust);
+            this.PageResize.Controls.Add(this.RBWiseAdjust);
+            this.PageResize.Controls.Add(this.RBOriginalSize);
+            this.PageResize.Location = new System.Drawing.Point(4, 24);
+            this.PageResize.Name = "PageResize";
+            this.PageResize.Padding = new System.Windows.Forms.Padding(3);
+            this.PageResize.Size = new System.Drawing.Size(418, 272);
+            this.PageResize.TabIndex = 0;
+            this.PageResize.Text = "Resize";
+            this.PageResize.UseVisualStyleBackColor = true;
             // 
             // LPercentage
             // 
@@ -974,7 +974,7 @@ namespace Valvilio.ImageConverter
             // AdvanceControl
             // 
             this.AdvanceControl.Controls.Add(this.PageOutput);
-            this.AdvanceControl.Controls.Add(this.PageReize);
+            this.AdvanceControl.Controls.Add(this.PageResize);
             this.AdvanceControl.Controls.Add(this.PageRename);
             this.AdvanceControl.Controls.Add(this.PageRotation);
             this.AdvanceControl.Controls.Add(this.PageResample);
@@ -1004,7 +1004,7 @@ namespace Valvilio.ImageConverter
             this.Load += new System.EventHandler(this.FormLoad);
             this.PageCompress.ResumeLayout(false);
             this.PageCompress.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.TBCompressPencentage)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TBCompressPercentage)).EndInit();
             this.PageResample.ResumeLayout(false);
             this.PageResample.PerformLayout();
             this.PageRotation.ResumeLayout(false);
@@ -1019,8 +1019,8 @@ namespace Valvilio.ImageConverter
             ((System.ComponentModel.ISupportInitialize)(this.SpinSeed)).EndInit();
             this.PageOutput.ResumeLayout(false);
             this.PageOutput.PerformLayout();
-            this.PageReize.ResumeLayout(false);
-            this.PageReize.PerformLayout();
+            this.PageResize.ResumeLayout(false);
+            this.PageResize.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.TBPercentageAdjust)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.NCustomizeHeight)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.NCustomizeWidth)).EndInit();

@@ -20,7 +20,7 @@ namespace Valvilio.ImageConverter
         private PictureBox ImageAvailable;
         private ColumnHeader columnHeader1;
         private ColumnHeader columnHeader2;
-        private System.Windows.Forms.PictureBox bntSelectDir;
+        private System.Windows.Forms.PictureBox btnSelectDir;
 		private System.Windows.Forms.Label LAddFiles;
 		private System.Windows.Forms.Label LFromDirectory;
 		private System.Windows.Forms.Label LDeleteSelected;
@@ -163,8 +163,8 @@ namespace Valvilio.ImageConverter
                 openDialog.Multiselect = true;
                 openDialog.RestoreDirectory = true;
                 openDialog.Filter = Resources.FileFilterText;
-                DialogResult dialgResult = openDialog.ShowDialog();
-                if (dialgResult == DialogResult.OK)
+                DialogResult dialogResult = openDialog.ShowDialog();
+                if (dialogResult == DialogResult.OK)
                 {
                     AddFiles(openDialog.FileNames, Settings.Default.CheckSize);
                     UpdateFileCount();
@@ -429,7 +429,7 @@ namespace Valvilio.ImageConverter
             this.CheckSearchSub = new System.Windows.Forms.CheckBox();
             this.ImageAvailable = new System.Windows.Forms.PictureBox();
             this.CheckCheckSize = new System.Windows.Forms.CheckBox();
-            this.bntSelectDir = new System.Windows.Forms.PictureBox();
+            this.btnSelectDir = new System.Windows.Forms.PictureBox();
             this.LAddFiles = new System.Windows.Forms.Label();
             this.LFromDirectory = new System.Windows.Forms.Label();
             this.LDeleteSelected = new System.Windows.Forms.Label();
@@ -443,7 +443,7 @@ namespace Valvilio.ImageConverter
             this.RBTargetPng = new System.Windows.Forms.RadioButton();
             this.RBTargetBmp = new System.Windows.Forms.RadioButton();
             ((System.ComponentModel.ISupportInitialize)(this.ImageAvailable)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bntSelectDir)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnSelectDir)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             this.SuspendLayout();
             // 
@@ -555,17 +555,17 @@ namespace Valvilio.ImageConverter
             this.CheckCheckSize.UseVisualStyleBackColor = false;
             this.CheckCheckSize.CheckedChanged += new System.EventHandler(this.CheckSizeChanged);
             // 
-            // bntSelectDir
+            // btnSelectDir
             // 
-            this.bntSelectDir.BackColor = System.Drawing.Color.Transparent;
-            this.bntSelectDir.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.bntSelectDir.Image = Resources.SelectDir;
-            this.bntSelectDir.Location = new System.Drawing.Point(15, 390);
-            this.bntSelectDir.Name = "bntSelectDir";
-            this.bntSelectDir.Size = new System.Drawing.Size(33, 41);
-            this.bntSelectDir.TabIndex = 20;
-            this.bntSelectDir.TabStop = false;
-            this.bntSelectDir.Click += new System.EventHandler(this.SelectOutputDirectory);
+            this.btnSelectDir.BackColor = System.Drawing.Color.Transparent;
+            this.btnSelectDir.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnSelectDir.Image = Resources.SelectDir;
+            this.btnSelectDir.Location = new System.Drawing.Point(15, 390);
+            this.btnSelectDir.Name = "btnSelectDir";
+            this.btnSelectDir.Size = new System.Drawing.Size(33, 41);
+            this.btnSelectDir.TabIndex = 20;
+            this.btnSelectDir.TabStop = false;
+            this.btnSelectDir.Click += new System.EventHandler(this.SelectOutputDirectory);
             // 
             // LAddFiles
             // 
@@ -763,7 +763,7 @@ namespace Valvilio.ImageConverter
             this.Controls.Add(this.LFromDirectory);
             this.Controls.Add(this.LAddFiles);
             this.Controls.Add(this.label2);
-            this.Controls.Add(this.bntSelectDir);
+            this.Controls.Add(this.btnSelectDir);
             this.Controls.Add(this.CheckCheckSize);
             this.Controls.Add(this.ImageAvailable);
             this.Controls.Add(this.CheckSearchSub);
@@ -786,7 +786,7 @@ namespace Valvilio.ImageConverter
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.OnFormClosing);
             this.Load += new System.EventHandler(this.FormLoad);
             ((System.ComponentModel.ISupportInitialize)(this.ImageAvailable)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bntSelectDir)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnSelectDir)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -85,7 +85,7 @@ namespace Valvilio.ImageConverter
                     view.RBOriginalName.Checked = true;
                     break;
                 case RenameOption.Customized:
-                    view.RBCustomizeNmae.Checked = true;
+                    view.RBCustomizeName.Checked = true;
                     break;
             }
         }
@@ -158,7 +158,7 @@ namespace Valvilio.ImageConverter
         {
             // The quality is loaded even when compression is off, so the slider keeps its last
             // position.
-            view.TBCompressPencentage.Value = Properties.Settings.Default.CompressQuarity;
+            view.TBCompressPercentage.Value = Properties.Settings.Default.CompressQuarity;
             if (Properties.Settings.Default.DoCompress)
             {
                 view.RBCompressQ.Checked = true;
@@ -330,7 +330,7 @@ namespace Valvilio.ImageConverter
         {
             // Stored even when compression is off, so the slider position persists independently
             // of DoCompress.
-            Properties.Settings.Default.CompressQuarity = view.TBCompressPencentage.Value;
+            Properties.Settings.Default.CompressQuarity = view.TBCompressPercentage.Value;
             Properties.Settings.Default.DoCompress = view.RBCompressQ.Checked;
         }
         /// <summary>

@@ -195,7 +195,7 @@ namespace Valvilio.ImageConverter.Tests
                 {
                     advance.RBOutputInDirectory.Checked = true;
                     advance.TBDirectory.Text = Dir;
-                    advance.RBCustomizeNmae.Checked = true;
+                    advance.RBCustomizeName.Checked = true;
                     advance.TxPrefix.Text = "img_";
                     advance.SpinSeed.Value = 7;
                     advance.SpinDigit.Value = 3;
@@ -213,7 +213,7 @@ namespace Valvilio.ImageConverter.Tests
 
                 Assert.True(WithDialog<AdvanceForm>(() => Click(form, "OpenAdvanceSetting"), advance =>
                 {
-                    Assert.True(advance.RBCustomizeNmae.Checked);
+                    Assert.True(advance.RBCustomizeName.Checked);
                     advance.RBOutputInOriginal.Checked = true;
                     advance.TxPrefix.Text = "other_";
                     Field<Button>(advance, "buttonCancel").PerformClick();

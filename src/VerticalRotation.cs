@@ -10,13 +10,3 @@ namespace Valvilio.ImageConverter
         }
     }
 }
-namespace Valvilio.ImageConverter
-{
-    public class AllRotation : BaseRotation, IRotation
-    {
-        protected override bool CanDo(Bitmap image)
-        {
-            return true;
-        }
-    }
-}

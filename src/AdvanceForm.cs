@@ -115,10 +115,8 @@ namespace Valvilio.ImageConverter
                 folderDlg.ShowNewFolderButton = true;
 
                 // set the default path
-                bool exist = Directory.Exists(Properties.Settings.Default.OutputDirectory);
-
                 // A missing directory leaves the dialog's own default start folder.
-                if (exist)
+                if (Directory.Exists(Properties.Settings.Default.OutputDirectory))
                     folderDlg.SelectedPath = Properties.Settings.Default.OutputDirectory;
 
                 DialogResult result = folderDlg.ShowDialog();

@@ -91,9 +91,8 @@ namespace Valvilio.ImageConverter
 		private void CheckOutputInSource_CheckedChanged(object sender, System.EventArgs e)
 		{
             OutputDirectoryText.ReadOnly = CheckOutputInSource.Checked;
-            // OutputOption 0 means results go beside the originals; 1 means the output folder.
             // LoadSettings and SaveSettings use the same mapping.
-            Settings.Default.OutputOption = CheckOutputInSource.Checked ? 0 : 1;
+            Settings.Default.OutputOption = CheckOutputInSource.Checked ? (int)OutputOption.InOriginal : (int)OutputOption.InDirectory;
 		}
 
 		private void CheckDeleteSource_CheckChanged(object sender, System.EventArgs e)
@@ -228,7 +227,7 @@ namespace Valvilio.ImageConverter
             OutputDirectoryText.Text = Settings.Default.OutputDirectory;
             CheckSearchSub.Checked = Settings.Default.SearchSub;
             CheckCheckSize.Checked = Settings.Default.CheckSize;
-            CheckOutputInSource.Checked = Settings.Default.OutputOption == 0;
+            CheckOutputInSource.Checked = Settings.Default.OutputOption == (int)OutputOption.InOriginal;
             CheckDeleteSource.Checked = Settings.Default.DeleteSource;
 
             // Any stored value other than PNG or BMP, including an unknown one, selects JPEG.
@@ -251,7 +250,7 @@ namespace Valvilio.ImageConverter
             Settings.Default.OutputDirectory = OutputDirectoryText.Text;
             Settings.Default.SearchSub = CheckSearchSub.Checked;
             Settings.Default.CheckSize = CheckCheckSize.Checked;
-            Settings.Default.OutputOption = CheckOutputInSource.Checked ? 0 : 1;
+            Settings.Default.OutputOption = CheckOutputInSource.Checked ? (int)OutputOption.InOriginal : (int)OutputOption.InDirectory;
             Settings.Default.DeleteSource = CheckDeleteSource.Checked;
             // JPEG is stored whenever neither PNG nor BMP is checked.
             if (RBTargetPng.Checked)
@@ -307,10 +306,9 @@ namespace Valvilio.ImageConverter
 
         private void AddFromDirectory(string path, bool checkSize)
         {
-            string searchPatterns = Resources.FileFilter;
             // Resources.FileFilter is a '|'-separated list. Each piece is used as its own search
             // pattern, and one folder scan runs per pattern.
-            string[] patterns = searchPatterns.Split('|');
+            string[] patterns = Resources.FileFilter.Split('|');
             foreach (string pattern in patterns)
             {
                 string[] files = Directory.GetFiles(path, pattern, SearchOption.TopDirectoryOnly);

@@ -57,9 +57,7 @@ namespace Valvilio.ImageConverter
 
         public Bitmap Resize(Bitmap image)
         {
-            int width = image.Width ;
-            int height = image.Height;
-            return new Bitmap(image, GetNewSize(width, height));
+            return new Bitmap(image, GetNewSize(image.Width, image.Height));
         }
 
         private Size GetNewSize(int width, int height)
@@ -81,9 +79,7 @@ namespace Valvilio.ImageConverter
 
         public Bitmap Resize(Bitmap image)
         {
-            int width = image.Width ;
-            int height = image.Height;
-            return new Bitmap(image, GetNewSize(width, height));
+            return new Bitmap(image, GetNewSize(image.Width, image.Height));
         }
 
         private Size GetNewSize(int width, int height)
